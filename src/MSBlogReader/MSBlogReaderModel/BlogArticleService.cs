@@ -20,7 +20,7 @@ namespace MSBlogReader.MSBlogReaderModel
             reader.Close();
 
             // iterate over feed items
-            blogArticles = new List<BlogArticle>();
+            List<BlogArticle> articles = new List<BlogArticle>();
             int itemId = 0;
             foreach (SyndicationItem item in feed.Items)
             {
@@ -30,10 +30,11 @@ namespace MSBlogReader.MSBlogReaderModel
                 blogArticle.LinkToArticle = item.Links[0].Uri.AbsoluteUri;
                 blogArticle.PublishedDate =  item.PublishDate.Date.ToString(DateDisplayFormat, System.Globalization.CultureInfo.InvariantCulture);
 
-                blogArticles.Add(blogArticle);
+                articles.Add(blogArticle);
 
                 itemId++;
             }
+            blogArticles = articles;
             return blogArticles;
         }
 
