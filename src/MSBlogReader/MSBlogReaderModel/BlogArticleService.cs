@@ -38,9 +38,9 @@ namespace MSBlogReader.MSBlogReaderModel
             return blogArticles;
         }
 
-        public static BlogArticle ReadItem(int iD)
+        public static BlogArticle ReadItem(int id)
         {
-            return blogArticles.Where(m => m.ID == iD).First();
+            return blogArticles.Where(m => m.ID == id).First();
         }
     }
 }
